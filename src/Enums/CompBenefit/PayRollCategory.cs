@@ -1,0 +1,11 @@
+namespace ZENVELIX.Common.Enums.CompBenefit
+{
+    /// <summary>
+    /// Same numbers as PayRunCategoryEnum, member for member.
+    /// </summary>
+    public enum PayRollCategory
+    {
+        None = 0, RegularPayRun = 1, FirstPayRun = 2, TerminationPayRun = 3, AdvancePay = 4,
+        NoticePaySalary = 5, FnFPayRun = 6, BacklogPayrun = 7
+    }
+}
