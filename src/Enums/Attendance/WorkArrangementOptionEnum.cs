@@ -8,5 +8,6 @@ public enum WorkArrangementOptionEnum
     NotApplicable,
     Fixed,
     Flexible,
-    SplitShift
+    SplitShift,
+    Weekly
 }
