@@ -21,7 +21,7 @@ namespace ZENVELIX.Common.Objects.Attendance.WorkSchedules.WorkArrangments.Flexi
             days.ForEach(d =>
             {
                 // CalculateAllDayOff sets IsAllDayOff on the entry passed in.
-                d = this.CalculateAllDayOff(d);
+                this.CalculateAllDayOff(d);
             });
             this.Days = days;
         }
